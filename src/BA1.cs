@@ -6,7 +6,7 @@ using UnityEngine.SceneManagement;
 public class BA1 : MonoBehaviour {
 
 	private Text instruction;
-	public string Antwort1234;
+	public string Antwort;
 
 	// Use this for initialization
 	void Start () {
@@ -17,11 +17,11 @@ public class BA1 : MonoBehaviour {
 	void Update () {
 		instruction = GetComponent<Text>();
 		instruction.GetComponent ("Text");
-		instruction.text = Antwort1234;
+		instruction.text = Antwort;
 	}
 
-	public void Antworten (string Antwort1){
-		Antwort1234 = Antwort1;
+	public void Antworten (string eingabe){
+		Antwort = eingabe;
 	}
 
 	public void Auwerten(){
@@ -31,7 +31,7 @@ public class BA1 : MonoBehaviour {
 		// Column 2 of the current question row holds the correct answer.
 		print (script.Quizfrage [script.wFrage, 2]);
 		// Compares the displayed text, not the stored answer, so it only matches after Update has
-		// copied Antwort1234 into the label.
+		// copied Antwort into the label.
 		if (instruction.text == script.Quizfrage [script.wFrage, 2]) {
 			print ("richtig");
 			script.Auswertung (true);

@@ -3,8 +3,8 @@ using UnityEngine.UI;
 
 public class AButton : MonoBehaviour {
 
-	public void change(bool a) {
-		if (a) {
+	public void change(bool vorne) {
+		if (vorne) {
 
 			// Unity clamps an index past the end, so 100 puts the button last and drawn on top.
 			gameObject.transform.SetSiblingIndex (100);
@@ -14,8 +14,7 @@ public class AButton : MonoBehaviour {
 		}
 	}
 
-	public void Disable(bool a){
-		Button Aktiv = gameObject.GetComponent<Button> ();
-		Aktiv.interactable = a;
+	public void Disable(bool aktiv){
+		gameObject.GetComponent<Button> ().interactable = aktiv;
 	}
 }

@@ -27,7 +27,7 @@ public class BA1 : MonoBehaviour {
 	public void Auwerten(){
 		// Needs an object named Gameloop carrying startrunde.
 		GameObject Gameloop = GameObject.Find("Gameloop");
-		startrunde script = (startrunde) Gameloop.GetComponent (typeof(startrunde));
+		startrunde script = Gameloop.GetComponent<startrunde> ();
 		// Column 2 of the current question row holds the correct answer.
 		print (script.Quizfrage [script.wFrage, 2]);
 		// Compares the displayed text, not the stored answer, so it only matches after Update has

@@ -23,8 +23,7 @@ namespace UnityEngine {
 		public GameObject (string name) => named[name] = this;
 		public static GameObject Find (string name) => named.GetValueOrDefault (name);
 		public T AddComponent<T> () where T : Component, new () { T c = new () { gameObject = this }; components.Add (c); return c; }
-		public Component GetComponent (Type type) => components.Find (type.IsInstanceOfType);
-		public T GetComponent<T> () => (T) (object) GetComponent (typeof (T));
+		public T GetComponent<T> () => (T) (object) components.Find (c => c is T);
 	}
 }
 namespace UnityEngine.UI {
